@@ -340,6 +340,7 @@ namespace CarouselDemo
             path.LastPoint = new Point3D((int)Math.Round(initialPath.LastPoint.X * radCarousel1.Width / initialSize.Width),
                                           (int)Math.Round(initialPath.LastPoint.Y * radCarousel1.Height / initialSize.Height),
                                           initialPath.LastPoint.Z);
+            path.ZScale = initialPath.ZScale;
             this.radCarousel1.CarouselPath = path;
         }
 
