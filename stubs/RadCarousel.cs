@@ -173,12 +173,19 @@ namespace Telerik.WinControls.UI
             return new Rectangle(next ? Width - offset.Width - ButtonSize : offset.Width, Height - offset.Height - ButtonSize, ButtonSize, ButtonSize);
         }
 
+        /// <summary>The index delta items from the selected one, wrapped when looping, or -1 past the ends.</summary>
+        private int IndexFrom(int delta)
+        {
+            int index = selectedIndex + delta;
+            if (EnableLooping) index = (index + Items.Count) % Items.Count;
+            return index >= 0 && index < Items.Count ? index : -1;
+        }
+
         private void Step(int delta)
         {
             if (Items.Count == 0) return;
-            int index = selectedIndex + delta;
-            if (EnableLooping) index = (index + Items.Count) % Items.Count;
-            if (index >= 0 && index < Items.Count) SelectedIndex = index;
+            int index = IndexFrom(delta);
+            if (index >= 0) SelectedIndex = index;
         }
 
         private int ItemAt(Point point)
@@ -198,9 +205,8 @@ namespace Telerik.WinControls.UI
             List<KeyValuePair<Point3D, int>> placed = new List<KeyValuePair<Point3D, int>>();
             for (int k = -(count - 1) / 2; selectedIndex >= 0 && k <= count / 2; k++)
             {
-                int index = selectedIndex + k;
-                if (EnableLooping) index = (index + Items.Count) % Items.Count;
-                if (index < 0 || index >= Items.Count) continue;
+                int index = IndexFrom(k);
+                if (index < 0) continue;
                 placed.Add(new KeyValuePair<Point3D, int>(CarouselPath.PointAt(0.5 + k / (double)(VisibleItemCount + 1)), index));
             }
             foreach (KeyValuePair<Point3D, int> place in placed.OrderBy(p => p.Key.Z))
