@@ -250,47 +250,47 @@ namespace CarouselDemo
                 switch (CarouselMenuItemID)
                 {
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE1:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE2:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE3:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE4:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE5:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE6:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE7:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE8:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE9:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE10:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
 
                     case ApplicationConstants.CAROUSEL_ITEM_MENU_CHOICE11:
-                        new DataForm1() { TopMost = true }.ShowDialog();
+                        using (DataForm1 frm = new DataForm1() { TopMost = true }) frm.ShowDialog();
                         break;
                 }
             }
@@ -306,6 +306,7 @@ namespace CarouselDemo
             {
                 LoadImages frm = new LoadImages();
                 frm.ShowDialog();
+                frm.Dispose();
 
                 // The dialog is modal, so the carousel is bound again only after LoadImages has
                 // closed, and the new images then appear.
