@@ -138,19 +138,15 @@ namespace CarouselDemo
 
         private object EvaluateDatePropertyValue(object dataItem, string property)
         {
-            object ret = null;
             PropertyDescriptor descriptor = TypeDescriptor.GetProperties(dataItem)[property];
             // This returns the property's text form, and it throws if the value is null.
-            ret = descriptor.GetValue(dataItem).ToString();
-            return ret;
+            return descriptor.GetValue(dataItem).ToString();
         }
 
         private object EvaluatePropertyValue(object dataItem, string property)
         {
-            object ret = null;
             PropertyDescriptor descriptor = TypeDescriptor.GetProperties(dataItem)[property];
-            ret = descriptor.GetValue(dataItem);
-            return ret;
+            return descriptor.GetValue(dataItem);
         }
 
         private void radCarousel1_SelectedIndexChanged(object sender, EventArgs e)
