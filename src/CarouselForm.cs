@@ -325,17 +325,17 @@ namespace CarouselDemo
             // X and Y scale with the carousel's current size, and Z stays the same. For example,
             // at a width of 1960 the first point's X goes from 150 × 1960 / 980 to 300. The
             // multiplication comes before the division so the result stays accurate.
-            path.FirstPoint = new Point3D((int)Math.Round(initialPath.FirstPoint.X * radCarousel1.Width / initialSize.Width),
-                                          (int)Math.Round(initialPath.FirstPoint.Y * radCarousel1.Height / initialSize.Height),
+            path.FirstPoint = new Point3D(Math.Round(initialPath.FirstPoint.X * radCarousel1.Width / initialSize.Width),
+                                          Math.Round(initialPath.FirstPoint.Y * radCarousel1.Height / initialSize.Height),
                                           initialPath.FirstPoint.Z);
-            path.CtrlPoint1 = new Point3D((int)Math.Round(initialPath.CtrlPoint1.X * radCarousel1.Width / initialSize.Width),
-                                          (int)Math.Round(initialPath.CtrlPoint1.Y * radCarousel1.Height / initialSize.Height),
+            path.CtrlPoint1 = new Point3D(Math.Round(initialPath.CtrlPoint1.X * radCarousel1.Width / initialSize.Width),
+                                          Math.Round(initialPath.CtrlPoint1.Y * radCarousel1.Height / initialSize.Height),
                                           initialPath.CtrlPoint1.Z);
-            path.CtrlPoint2 = new Point3D((int)Math.Round(initialPath.CtrlPoint2.X * radCarousel1.Width / initialSize.Width),
-                                          (int)Math.Round(initialPath.CtrlPoint2.Y * radCarousel1.Height / initialSize.Height),
+            path.CtrlPoint2 = new Point3D(Math.Round(initialPath.CtrlPoint2.X * radCarousel1.Width / initialSize.Width),
+                                          Math.Round(initialPath.CtrlPoint2.Y * radCarousel1.Height / initialSize.Height),
                                           initialPath.CtrlPoint2.Z);
-            path.LastPoint = new Point3D((int)Math.Round(initialPath.LastPoint.X * radCarousel1.Width / initialSize.Width),
-                                          (int)Math.Round(initialPath.LastPoint.Y * radCarousel1.Height / initialSize.Height),
+            path.LastPoint = new Point3D(Math.Round(initialPath.LastPoint.X * radCarousel1.Width / initialSize.Width),
+                                          Math.Round(initialPath.LastPoint.Y * radCarousel1.Height / initialSize.Height),
                                           initialPath.LastPoint.Z);
             path.ZScale = initialPath.ZScale;
             this.radCarousel1.CarouselPath = path;
